@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Kontrol : MonoBehaviour
+{
+    public static bool hareketonay=false;
+}

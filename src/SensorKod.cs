@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class SensorKod : MonoBehaviour
+{
+    public static bool Olum=false;
+}
